@@ -37,6 +37,6 @@ public class master : MonoBehaviour {
 		
 		}
 	public virtual void Update() {
-		
+		if(Input.GetMouseButtonDown(0)) Application.LoadLevel("stage_select");
 	}
 }
