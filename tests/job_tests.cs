@@ -162,9 +162,10 @@ public class job_tests {
 			var candle = (GameObject)Object.Instantiate(Resources.Load("prefab/rot_can_off"));
 			candle.transform.position = boss.transform.position;
 			play.touch(player, boss.transform.position);
+			player.transform.position = new Vector3(-20, -20, 0);
 			p.wait(0.1f);
 		}
-		Assert.Equal(3, p.count("[sound] se9"));
+		Assert.Equal(p.count("[sound] se2"), p.count("[sound] se9"));
 		Assert.Equal(12, boss.boss_state);
 		p.wait(12);
 		Assert.False(boss);

@@ -58,6 +58,17 @@ public class rule_tests {
 		Assert.InRange(highest, 0, 1);
 		Assert.Equal(-2.5f, (spike.position - spike.parent.position).x, 1);
 
+		// A lit rotating candle leaves its wave and flies right, off the right edge.
+		gm.ec(77, 0, 4, 0, 0);
+		var candle = GameObject.Find("rot_can_off(Clone)").transform.position;
+		play.touch(GameObject.Find("player"), candle);
+		Engine.Frame();
+		var lit = GameObject.Find("rot_can_on(Clone)").transform;
+		Assert.Null(lit.parent);
+		Assert.True(lit.position.x > candle.x);
+		p.wait(2);
+		Assert.False(lit);
+
 		var shot = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("prefab/toge3"));
 		shot.GetComponent<toge3>().speed = 10;
 		var fire = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("prefab/fire"));
@@ -101,12 +112,14 @@ public class rule_tests {
 			Assert.True(play.find<game_master>("GameMaster").wave_no >= 3);
 			var boss = GameObject.Find("boss" + level + "(Clone)");
 			int hits = level == 4 ? 3 : level + 2;
+			var gm = play.find<game_master>("GameMaster");
 			for (int i = 0; i < hits; i++) {
-				Assert.Equal(0, p.count("[sound] se1"));
+				Assert.False(gm.boss_kill);
 				var candle = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("prefab/rot_can_on"));
 				candle.transform.position = boss.transform.position;
 				Engine.Frame();
 			}
+			Assert.True(gm.boss_kill);
 			p.wait(4.5f);
 			Assert.False(boss);
 			Assert.Equal(1, p.count("[sound] se1"));
