@@ -78,8 +78,6 @@ public class Component : Object {
 	public Rigidbody2D rigidbody2D => gameObject.rigidbody2D;
 	public Renderer renderer => gameObject.renderer;
 	public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
-	public Component GetComponent(Type type) => gameObject.GetComponent(type);
-	public void SendMessage(string method) => gameObject.SendMessage(method);
 }
 
 public class MonoBehaviour : Component {
