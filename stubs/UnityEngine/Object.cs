@@ -168,8 +168,9 @@ public static class Engine {
 	internal static List<(MonoBehaviour target, double due, string method)> invokes = new List<(MonoBehaviour, double, string)>();
 	static List<(MonoBehaviour owner, IEnumerator routine, double due, int frame)> coroutines = new List<(MonoBehaviour, IEnumerator, double, int)>();
 
-	public static IEnumerable<GameObject> objects => Live();
-	internal static List<GameObject> Live() => scene.Where(g => g.activeInHierarchy).ToList();
+	public static IEnumerable<GameObject> objects => Live().ToList();
+	// Lazy: callers that change the scene while they go through it take a list first.
+	internal static IEnumerable<GameObject> Live() => scene.Where(g => g.activeInHierarchy);
 	static List<MonoBehaviour> Scripts() => Live().SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
 
 	// Destroys the scene's objects and builds the named scene.

@@ -76,11 +76,12 @@ public static class Physics2D {
 			body.transform.position += (Vector3)(body.velocity * Time.deltaTime);
 		}
 		var colliders = Colliders();
+		var bodies = colliders.Select(c => c.has_body).ToList();
 		var now = new HashSet<(Collider2D, Collider2D)>();
 		for (int i = 0; i < colliders.Count; i++)
 			for (int j = i + 1; j < colliders.Count; j++) {
 				Collider2D a = colliders[i], b = colliders[j];
-				if (!(a.has_body || b.has_body) || !a.Overlaps(b)) continue;
+				if (!(bodies[i] || bodies[j]) || !a.Overlaps(b)) continue;
 				now.Add((a, b));
 				if (touching.Contains((a, b))) continue;
 				foreach (var s in a.gameObject.components.OfType<MonoBehaviour>().ToList()) Engine.Call(s, "OnTriggerEnter2D", b);
