@@ -48,7 +48,8 @@ public class Camera : Component {
 public static class Application {
 	public static int targetFrameRate;
 	public static RuntimePlatform platform => RuntimePlatform.Android;
-	public static NetworkReachability internetReachability = NetworkReachability.NotReachable;
+	public static NetworkReachability internetReachability = System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable()
+		? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable;
 
 	public static SystemLanguage systemLanguage => CultureInfo.CurrentCulture.TwoLetterISOLanguageName switch {
 		"ja" => SystemLanguage.Japanese, "en" => SystemLanguage.English, _ => SystemLanguage.Unknown };
