@@ -524,9 +524,9 @@ public partial class game_master : MonoBehaviour {
 			}
 			else
 			{
-			// pos_1 is 2 to 8, and the stack covers rows pos_1-2 to pos_1+1. For pos_1 = 5 that is
+			// pos_1 is 2 to 7, and the stack covers rows pos_1-2 to pos_1+1. For pos_1 = 5 that is
 			// rows 3, 4, 5 and 6 in column 1.
-			var pos_1 = Random.Range(2,9);
+			var pos_1 = Random.Range(2,8);
 				ec (0,1,pos_1, 0, 0);ec (0,1,pos_1+1, 0, 0);ec (0,1,pos_1-1, 0, 0);ec (0,1,pos_1-2, 0, 0);
 				// Starting at column 2 keeps this block out of column 1, where the stack stands.
 				ec (77,Random.Range(2,16),Random.Range(1,8), 0, 0);

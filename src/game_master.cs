@@ -39,7 +39,7 @@ public void Update(){
 	//Pause by Esc key
 	if(Application.platform == RuntimePlatform.Android){
    		// Only a living player can leave the stage this way.
-   		if(GameObject.Find("player").GetComponent<Player>().dead_status==0 && EscPress == 0){
+   		if(EscPress == 0 && GameObject.Find("player").GetComponent<Player>().dead_status==0){
 			if(Input.GetKey(KeyCode.Home) || Input.GetKey(KeyCode.Escape)){
 				Destroy(GameObject.Find("player"));
 				// Random.Range with ints excludes the upper bound, so this draws 1..99. Values

@@ -32,7 +32,7 @@ public class Stage_select1 : MonoBehaviour {
 		// Back, Home and Menu are ignored for 2 s after Start. After that they quit when offline,
 		// otherwise they send int_show.
 		if(Application.platform == RuntimePlatform.Android && Time.time-start_time>2){
-		if(Input.GetKey(KeyCode.Home) || Input.GetKey(KeyCode.Escape) || Input.GetKey(KeyCode.Menu)){
+		if(Input.GetKeyDown(KeyCode.Home) || Input.GetKeyDown(KeyCode.Escape) || Input.GetKeyDown(KeyCode.Menu)){
 			if (Application.internetReachability == NetworkReachability.NotReachable) Application.Quit();
 			else GameObject.Find("GameMaster").SendMessage("int_show");
 		}

@@ -16,8 +16,11 @@ public class rule_tests {
 				play.progress(level, stage);
 				var p = new play("stage");
 				var gm = play.find<game_master>("GameMaster");
-				int waves = stage == 5 ? 3 : gm.max_wave;
+				UnityEngine.Random.seed = 1;
+				int waves = stage == 5 ? 30 : gm.max_wave;
 				while (gm.wave_no < waves) gm.wave_create();
+				// No block stands above the grid's top row, 8.
+				Assert.DoesNotContain(Engine.objects, g => g.name.StartsWith("block") && g.transform.localPosition.y > 4);
 				// Each wave ends in its switch; a boss stage's first wave only brings the boss.
 				Assert.Equal(stage == 5 ? waves - 1 : waves, count("switch(Clone)"));
 				if (stage == 5) Assert.Equal(1, count("boss" + level + "(Clone)"));

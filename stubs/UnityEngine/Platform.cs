@@ -29,6 +29,8 @@ public static class Input {
 	public static Vector3 mousePosition { get; internal set; }
 	public static bool GetMouseButtonDown(int button) => button == 0 && mouse_down;
 	public static bool GetKey(KeyCode key) => keys.Contains(key);
+	// A key from the host is down for one frame, so it is pressed in that frame.
+	public static bool GetKeyDown(KeyCode key) => keys.Contains(key);
 }
 
 public class Camera : Component {
