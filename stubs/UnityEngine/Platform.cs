@@ -101,6 +101,6 @@ public static class WWW {
 }
 
 namespace UnityScript.Lang {
-	// Named by game_master.4.cs's using; nothing in it is called.
+	// Named by game_master.waves_52_to_61.cs's using; nothing in it is called.
 	public static class Extensions {}
 }
