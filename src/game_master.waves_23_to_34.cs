@@ -5,8 +5,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
     /// and the others pass -1.
     /// </summary>
     public void wc23() {
-        int wave = wave_no;
-        if (wave == 1) {
+        if (wave_no == 1) {
             ec(0, 0, 0, 0, 0);
             ec(0, 2, 0, 0, 0);
             ec(0, 4, 0, 0, 0);
@@ -23,7 +22,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             // The type-99 call comes after every other entry in each wave. Keep it last when
             // adding entries to a wave.
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 2) {
+        } else if (wave_no == 2) {
             ec(0, 1, 7, 0, 0);
             ec(0, 2, 7, 0, 0);
             ec(0, 5, 1, 0, 0);
@@ -37,7 +36,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 3, 4, 0, 0);
             ec(3, 10, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 3) {
+        } else if (wave_no == 3) {
             ec(0, 3, 6, 0, 0);
             ec(0, 4, 7, 0, 0);
             ec(0, 4, 5, 0, 0);
@@ -48,7 +47,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 3, 3, 0, 0);
             ec(3, 6, 6, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 4) {
+        } else if (wave_no == 4) {
             ec(0, 3, 1, 0, 0);
             ec(0, 4, 2, 0, 0);
             ec(0, 4, 0, 0, 0);
@@ -60,7 +59,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 6, 1, 0, 0);
             ec(3, 11, 5, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 5) {
+        } else if (wave_no == 5) {
             ec(0, 2, 4, 0, 0);
             ec(0, 3, 5, 0, 0);
             ec(0, 4, 4, 0, 0);
@@ -82,8 +81,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
     /// Same layout rules as wc23: waves 1 to 5, and only the last wave's type-99 call passes 16.
     /// </summary>
     public void wc24() {
-        int wave = wave_no;
-        if (wave == 1) {
+        if (wave_no == 1) {
             ec(0, 1, 0, 0, 0);
             ec(0, 3, 6, 0, 0);
             ec(0, 8, 1, 0, 0);
@@ -96,7 +94,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 6, 4, 0, 0);
             ec(3, 11, 3, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 2) {
+        } else if (wave_no == 2) {
             ec(0, 2, 7, 0, 0);
             ec(0, 2, 2, 0, 0);
             ec(0, 6, 2, 0, 0);
@@ -113,7 +111,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 6, 3.5f, 0, 0);
             ec(3, 14, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 3) {
+        } else if (wave_no == 3) {
             ec(0, 1, 0, 0, 0);
             ec(0, 3, 6, 0, 0);
             ec(0, 4, 8, 0, 0);
@@ -124,7 +122,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 3, 1, 0, 0);
             ec(3, 11, 3, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 4) {
+        } else if (wave_no == 4) {
             ec(0, 1, 8, 0, 0);
             ec(0, 2, 7, 0, 0);
             ec(0, 3, 6, 0, 0);
@@ -139,7 +137,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 3, 2, 0, 0);
             ec(3, 11, 2, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 5) {
+        } else if (wave_no == 5) {
             ec(0, 0, 1, 0, 0);
             ec(0, 1, 2, 0, 0);
             ec(0, 2, 3, 0, 0);
@@ -163,8 +161,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
     /// above type 4's 0.2f to 0.75f range.
     /// </summary>
     public void wc31() {
-        int wave = wave_no;
-        if (wave == 1) {
+        if (wave_no == 1) {
             ec(0, 3, 8, 0, 0);
             ec(0, 10, 0, 0, 0);
             ec(4, 10, 6, 1, 0.5f);
@@ -175,7 +172,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 4, 3, 0, 0);
             ec(3, 13, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 2) {
+        } else if (wave_no == 2) {
             ec(0, 1, 8, 0, 0);
             ec(0, 11, 0, 0, 0);
             ec(4, 4, 4, 1, 0.5f);
@@ -184,7 +181,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 5, 2, 0, 0);
             ec(3, 11, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 3) {
+        } else if (wave_no == 3) {
             ec(0, 8, 1, 0, 0);
             ec(0, 8, 7, 0, 0);
             ec(4, 3, 4, 1, 0.5f);
@@ -192,7 +189,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(5, 7, -1, 1, 6);
             ec(3, 9, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 4) {
+        } else if (wave_no == 4) {
             ec(0, 4, 6, 0, 0);
             ec(0, 6, 1, 0, 0);
             ec(4, 6, 3, 1, 0.5f);
@@ -201,7 +198,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 3, 3, 0, 0);
             ec(3, 10, 6, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 5) {
+        } else if (wave_no == 5) {
             ec(0, 1, 2, 0, 0);
             ec(0, 4, 4, 0, 0);
             ec(0, 10, 2, 0, 0);
@@ -211,7 +208,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(5, 14, -1, 1, 6);
             ec(3, 8, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 6) {
+        } else if (wave_no == 6) {
             ec(0, 4, 3, 0, 0);
             ec(0, 10, 5, 0, 0);
             ec(0, 13, 3, 0, 0);
@@ -230,8 +227,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
     /// type-99 call.
     /// </summary>
     public void wc32() {
-        int wave = wave_no;
-        if (wave == 1) {
+        if (wave_no == 1) {
             ec(0, 1, 0, 0, 0);
             ec(0, 1, 2, 0, 0);
             ec(0, 1, 4, 0, 0);
@@ -245,7 +241,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 6, 4, 0, 0);
             ec(3, 12, 5, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 2) {
+        } else if (wave_no == 2) {
             ec(0, 0, 0, 0, 0);
             ec(0, 2, 1, 0, 0);
             ec(0, 4, 2, 0, 0);
@@ -258,7 +254,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(4, 12, 2, 1, 0.5f);
             ec(3, 12, 3, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 3) {
+        } else if (wave_no == 3) {
             ec(0, 2, 8, 0, 0);
             ec(0, 3, 7, 0, 0);
             ec(0, 6, 8, 0, 0);
@@ -278,7 +274,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 6, 2, 0, 0);
             ec(3, 10, 6, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 4) {
+        } else if (wave_no == 4) {
             ec(0, 1, 4, 0, 0);
             ec(0, 3, 4, 0, 0);
             ec(0, 5, 4, 0, 0);
@@ -295,7 +291,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 2, 1, 0, 0);
             ec(3, 12, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 5) {
+        } else if (wave_no == 5) {
             ec(0, 0, 6, 0, 0);
             ec(0, 1, 4, 0, 0);
             ec(0, 3, 4, 0, 0);
@@ -311,7 +307,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 8, 6, 0, 0);
             ec(3, 12, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 6) {
+        } else if (wave_no == 6) {
             ec(0, 2, 6, 0, 0);
             ec(0, 4, 5, 0, 0);
             ec(0, 10, 6, 0, 0);
@@ -328,8 +324,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
     /// entries come after them.
     /// </summary>
     public void wc33() {
-        int wave = wave_no;
-        if (wave == 1) {
+        if (wave_no == 1) {
             ec(4, 0, 4, 1, 0.5f);
             ec(4, 2, 2, 1, 0.5f);
             ec(4, 4, 0, 1, 0.5f);
@@ -342,7 +337,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 6, 4, 0, 0);
             ec(3, 10, 5, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 2) {
+        } else if (wave_no == 2) {
             ec(4, 0, 6, 1, 0.5f);
             ec(4, 2, 1, 1, 0.5f);
             ec(4, 6, 7, 1, 0.5f);
@@ -356,7 +351,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 2, 3, 0, 0);
             ec(3, 8, 6, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 3) {
+        } else if (wave_no == 3) {
             ec(4, 1, 7, 1, 0.5f);
             ec(4, 3, 1, 1, 0.5f);
             ec(4, 9, 6, 1, 0.5f);
@@ -368,7 +363,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(5, 14, -1, 1.5f, 8);
             ec(3, 3, 2, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 4) {
+        } else if (wave_no == 4) {
             ec(4, 2, 3, 1, 0.2f);
             ec(4, 2, 1, 1, 0.75f);
             ec(4, 6, 8, 1, 0.3f);
@@ -385,7 +380,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 4, 6, 0, 0);
             ec(3, 13, 1, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 5) {
+        } else if (wave_no == 5) {
             ec(4, 9, 6, 1, 0.5f);
             ec(4, 12, 2, 1, 0.5f);
             ec(0, 2, 7, 0, 0);
@@ -398,7 +393,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(5, 14, -1, 2.25f, 8);
             ec(3, 8, 4, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 6) {
+        } else if (wave_no == 6) {
             ec(4, 1, 6, 1, 0.5f);
             ec(4, 4, 5, 1, 0.5f);
             ec(4, 12, 1, 1, 0.5f);
@@ -416,8 +411,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
     /// with stepped third arguments, for example 1 with 0, 2 and 4.
     /// </summary>
     public void wc34() {
-        int wave = wave_no;
-        if (wave == 1) {
+        if (wave_no == 1) {
             ec(0, 1, 0, 0, 0);
             ec(0, 1, 2, 0, 0);
             ec(0, 1, 4, 0, 0);
@@ -432,7 +426,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 6, 6, 0, 0);
             ec(3, 10, 4.5f, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 2) {
+        } else if (wave_no == 2) {
             ec(0, 1, 8, 0, 0);
             ec(0, 1, 6, 0, 0);
             ec(0, 1, 4, 0, 0);
@@ -448,7 +442,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 4, 3, 0, 0);
             ec(3, 11, 6, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 3) {
+        } else if (wave_no == 3) {
             ec(0, 2, 4, 0, 0);
             ec(0, 4, 5, 0, 0);
             ec(0, 5, 0, 0, 0);
@@ -466,7 +460,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(5, 11, -1, 0.5f, 6);
             ec(3, 2, 2, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 4) {
+        } else if (wave_no == 4) {
             ec(0, 1, 4, 0, 0);
             ec(0, 1, 6, 0, 0);
             ec(0, 1, 8, 0, 0);
@@ -484,7 +478,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(5, 2, -1, 1, 7);
             ec(3, 6, 6, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 5) {
+        } else if (wave_no == 5) {
             ec(0, 1, 8, 0, 0);
             ec(0, 1, 6, 0, 0);
             ec(0, 1, 4, 0, 0);
@@ -503,7 +497,7 @@ public partial class game_master : UnityEngine.MonoBehaviour {
             ec(3, 0, 2, 0, 0);
             ec(3, 11, 3, 0, 0);
             ec(99, -1, 5, 0, 0);
-        } else if (wave == 6) {
+        } else if (wave_no == 6) {
             ec(0, 1, 7, 0, 0);
             ec(0, 1, 3, 0, 0);
             ec(0, 3, 6, 0, 0);

@@ -9,10 +9,8 @@ public partial class game_master : MonoBehaviour
     /// </summary>
     public virtual void wc52()
     {
-        // wave_no is read once into num. Only 1 to 8 match a branch, and any other value leaves
-        // the method without a single ec call.
-        int num = this.wave_no;
-        if (num == 1)
+        // Only waves 1 to 8 match a branch, and any other value makes no ec call.
+        if (this.wave_no == 1)
         {
             // Within every wave, entries are listed in non-decreasing order of the second argument
             // (0 to 15), and entries with the same value sit together. The third argument stays
@@ -29,7 +27,7 @@ public partial class game_master : MonoBehaviour
             // always the last in its branch.
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 2)
+        else if (this.wave_no == 2)
         {
             this.ec(3, 5, 6.0f, 0f, 0f);
             this.ec(0, 5, 3.0f, 0f, 0f);
@@ -39,7 +37,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 14, 3.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 3)
+        else if (this.wave_no == 3)
         {
             this.ec(0, 4, 5.0f, 0f, 0f);
             this.ec(7, 6, 8.0f, 2.3f, 0.4f);
@@ -48,7 +46,7 @@ public partial class game_master : MonoBehaviour
             this.ec(7, 15, 8.0f, 3f, 0.3f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 4)
+        else if (this.wave_no == 4)
         {
             this.ec(0, 4, 6.0f, 0f, 0f);
             this.ec(7, 6, 4.0f, 2.6f, 0.3f);
@@ -57,7 +55,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 14, 2.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 5)
+        else if (this.wave_no == 5)
         {
             this.ec(3, 1, 2.0f, 0f, 0f);
             this.ec(0, 3, 4.0f, 0f, 0f);
@@ -68,7 +66,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 2.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 6)
+        else if (this.wave_no == 6)
         {
             this.ec(7, 4, 3.0f, 2.9f, 0.2f);
             this.ec(0, 5, 6.0f, 0f, 0f);
@@ -77,7 +75,7 @@ public partial class game_master : MonoBehaviour
             this.ec(7, 14, 6.0f, 1.9f, 0.3f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 7)
+        else if (this.wave_no == 7)
         {
             this.ec(0, 2, 1.0f, 0f, 0f);
             this.ec(0, 3, 6.0f, 0f, 0f);
@@ -88,7 +86,7 @@ public partial class game_master : MonoBehaviour
             this.ec(7, 13, 7.0f, 2.3f, 0.1f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 8)
+        else if (this.wave_no == 8)
         {
             this.ec(0, 3, 7.0f, 0f, 0f);
             this.ec(7, 4, 4.0f, 1.7f, 0.1f);
@@ -115,8 +113,7 @@ public partial class game_master : MonoBehaviour
     public virtual void wc53()
     {
         // Only waves 1 to 8 have entries, so any other wave_no makes no call.
-        int num = this.wave_no;
-        if (num == 1)
+        if (this.wave_no == 1)
         {
             this.ec(0, 0, 7.0f, 0f, 0f);
             this.ec(0, 0, 1.0f, 0f, 0f);
@@ -136,7 +133,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 4.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 2)
+        else if (this.wave_no == 2)
         {
             this.ec(0, 1, 4.0f, 0f, 0f);
             this.ec(0, 3, 5.0f, 0f, 0f);
@@ -151,7 +148,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 4.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 3)
+        else if (this.wave_no == 3)
         {
             this.ec(0, 1, 4.0f, 0f, 0f);
             this.ec(0, 3, 5.0f, 0f, 0f);
@@ -167,7 +164,7 @@ public partial class game_master : MonoBehaviour
             this.ec(7, 15, 8.0f, 1.5f, 0.1f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 4)
+        else if (this.wave_no == 4)
         {
             this.ec(0, 0, 5.0f, 0f, 0f);
             this.ec(0, 0, 3.0f, 0f, 0f);
@@ -192,7 +189,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 4.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 5)
+        else if (this.wave_no == 5)
         {
             this.ec(0, 1, 4.0f, 0f, 0f);
             this.ec(0, 2, 8.0f, 0f, 0f);
@@ -216,7 +213,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 4.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 6)
+        else if (this.wave_no == 6)
         {
             this.ec(0, 1, 4.0f, 0f, 0f);
             this.ec(0, 3, 4.0f, 0f, 0f);
@@ -234,7 +231,7 @@ public partial class game_master : MonoBehaviour
             this.ec(7, 15, 8.0f, 1.7f, 0.1f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 7)
+        else if (this.wave_no == 7)
         {
             this.ec(0, 1, 4.0f, 0f, 0f);
             // Two type 6 entries share second argument 3, with fifth arguments 360 and 180 and
@@ -255,7 +252,7 @@ public partial class game_master : MonoBehaviour
             this.ec(4, 15, 3.0f, 1f, 0.5f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 8)
+        else if (this.wave_no == 8)
         {
             this.ec(0, 7, 3.0f, 0f, 0f);
             this.ec(0, 8, 4.0f, 0f, 0f);
@@ -284,8 +281,7 @@ public partial class game_master : MonoBehaviour
     public virtual void wc54()
     {
         // Same branch range as wc52: waves 1 to 8, with nothing for other values.
-        int num = this.wave_no;
-        if (num == 1)
+        if (this.wave_no == 1)
         {
             this.ec(0, 0, 7.0f, 0f, 0f);
             this.ec(0, 0, 2.0f, 0f, 0f);
@@ -305,7 +301,7 @@ public partial class game_master : MonoBehaviour
             this.ec(8, 14, 0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 2)
+        else if (this.wave_no == 2)
         {
             this.ec(6, 1, 1.0f, 1.4f, 180f);
             this.ec(0, 2, 5.0f, 0f, 0f);
@@ -329,7 +325,7 @@ public partial class game_master : MonoBehaviour
             this.ec(8, 15, 0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 3)
+        else if (this.wave_no == 3)
         {
             this.ec(6, 1, 1.0f, 1.1f, 60f);
             this.ec(0, 3, 3.0f, 0f, 0f);
@@ -345,7 +341,7 @@ public partial class game_master : MonoBehaviour
             this.ec(8, 15, 0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 4)
+        else if (this.wave_no == 4)
         {
             this.ec(7, 0, 8.0f, 2.4f, 0.4f);
             this.ec(6, 0, 1.0f, 0.8f, 60f);
@@ -364,7 +360,7 @@ public partial class game_master : MonoBehaviour
             this.ec(8, 15, 0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 5)
+        else if (this.wave_no == 5)
         {
             this.ec(6, 1, 3.0f, 0.5f, 330f);
             this.ec(4, 6, 7.0f, 1f, 0.5f);
@@ -376,7 +372,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 13, 2.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 6)
+        else if (this.wave_no == 6)
         {
             this.ec(0, 2, 2.0f, 0f, 0f);
             this.ec(8, 2, 0f, 0f, 0f);
@@ -396,7 +392,7 @@ public partial class game_master : MonoBehaviour
             this.ec(8, 13, 0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 7)
+        else if (this.wave_no == 7)
         {
             this.ec(4, 0, 6.0f, 1f, 0.5f);
             this.ec(0, 1, 2.0f, 0f, 0f);
@@ -418,7 +414,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 2.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 8)
+        else if (this.wave_no == 8)
         {
             this.ec(0, 2, 8.0f, 0f, 0f);
             this.ec(6, 2, 6.0f, 0.8f, 120f);
@@ -445,10 +441,9 @@ public partial class game_master : MonoBehaviour
     /// </summary>
     public virtual void wc61()
     {
-        // wave_no is read once. Values 1 to 9 each pick one branch. Any other value, including 0
-        // or a negative, matches nothing, so no ec call is made.
-        int num = this.wave_no;
-        if (num == 1)
+        // Values 1 to 9 each pick one branch. Any other value, including 0 or a negative, makes
+        // no ec call.
+        if (this.wave_no == 1)
         {
             this.ec(0, 0, 8.0f, 0f, 0f);
             this.ec(0, 0, 4.0f, 0f, 0f);
@@ -469,7 +464,7 @@ public partial class game_master : MonoBehaviour
             this.ec(3, 15, 4.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 2)
+        else if (this.wave_no == 2)
         {
             this.ec(0, 3, 2.0f, 0f, 0f);
             this.ec(3, 5, 3.0f, 0f, 0f);
@@ -481,7 +476,7 @@ public partial class game_master : MonoBehaviour
             this.ec(9, 14, 1.0f, 102f, 3.5f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 3)
+        else if (this.wave_no == 3)
         {
             this.ec(0, 0, 8.0f, 0f, 0f);
             this.ec(0, 2, 0f, 0f, 0f);
@@ -497,7 +492,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 6.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 4)
+        else if (this.wave_no == 4)
         {
             this.ec(0, 2, 3.0f, 0f, 0f);
             this.ec(0, 4, 7.0f, 0f, 0f);
@@ -510,7 +505,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 8.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 5)
+        else if (this.wave_no == 5)
         {
             this.ec(0, 2, 1.0f, 0f, 0f);
             this.ec(0, 3, 8.0f, 0f, 0f);
@@ -528,7 +523,7 @@ public partial class game_master : MonoBehaviour
             this.ec(9, 15, 0f, 115f, 1.5f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 6)
+        else if (this.wave_no == 6)
         {
             this.ec(0, 2, 2.0f, 0f, 0f);
             this.ec(0, 4, 7.0f, 0f, 0f);
@@ -544,7 +539,7 @@ public partial class game_master : MonoBehaviour
             this.ec(9, 14, 0f, 93f, 2.5f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 7)
+        else if (this.wave_no == 7)
         {
             this.ec(0, 0, 8.0f, 0f, 0f);
             this.ec(0, 0, 0f, 0f, 0f);
@@ -556,7 +551,7 @@ public partial class game_master : MonoBehaviour
             this.ec(9, 12, 0f, 102f, 3f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 8)
+        else if (this.wave_no == 8)
         {
             this.ec(0, 1, 8.0f, 0f, 0f);
             this.ec(0, 1, 2.0f, 0f, 0f);
@@ -572,7 +567,7 @@ public partial class game_master : MonoBehaviour
             this.ec(0, 15, 4.0f, 0f, 0f);
             this.ec(99, -1, 5.0f, 0f, 0f);
         }
-        else if (num == 9)
+        else if (this.wave_no == 9)
         {
             this.ec(0, 1, 6.0f, 0f, 0f);
             this.ec(3, 2, 2.0f, 0f, 0f);

@@ -8,9 +8,7 @@ public partial class game_master : MonoBehaviour
 	/// </summary>
 	public virtual void wc71()
 	{
-		// wave_no is read once, so every comparison below tests the same value.
-		int wave = wave_no;
-		if (wave == 1)
+		if (wave_no == 1)
 		{
 			//2 robots walk in to engage, and a robot comes from the bottom lane
 			ec(0,0,8,0,0);
@@ -42,7 +40,7 @@ public partial class game_master : MonoBehaviour
 			// go above it so it stays last.
 			ec(99,-1,5,0,0);
 		}
-		else if (wave == 2)
+		else if (wave_no == 2)
 		{
 			ec(0,0,8,0,0);
 			ec(0,0,4,0,0);
@@ -64,7 +62,7 @@ public partial class game_master : MonoBehaviour
 			ec(9, 11, 2, 95, 2.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 3)
+		else if (wave_no == 3)
 		{
 			// Entries can share a second argument, as with these two at 0. Within a group sharing
 			// a value, only the third argument and the type differ.
@@ -83,7 +81,7 @@ public partial class game_master : MonoBehaviour
 
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 4)
+		else if (wave_no == 4)
 		{
 			ec(6, 3, 6, 1.1f, 0f);
 			ec(6, 3, 4, 1.3f, 30);
@@ -98,7 +96,7 @@ public partial class game_master : MonoBehaviour
 			ec(0, 13, 2, 0, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 5)
+		else if (wave_no == 5)
 		{
 			ec(3,0,4,0,0);
 			ec(0,3,8,0,0);
@@ -116,7 +114,7 @@ public partial class game_master : MonoBehaviour
 			ec(0,15,8,0,0);
 			ec(99,-1,5,0,0);
 		}
-		else if (wave == 6)
+		else if (wave_no == 6)
 		{
 			ec(0, 1, 3, 0, 0);
 			ec(0, 4, 3, 0, 0);
@@ -136,7 +134,7 @@ public partial class game_master : MonoBehaviour
 			ec(3, 15, 2, 0, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 7)
+		else if (wave_no == 7)
 		{
 			ec(9, 0, 4, 96, 1.5f);
 			ec(0, 3, 8, 0, 0);
@@ -160,7 +158,7 @@ public partial class game_master : MonoBehaviour
 
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 8)
+		else if (wave_no == 8)
 		{
 			ec(9, 0, 4, 115, 3.5f);
 			ec(4, 1, 2, 1, 0.5f);
@@ -177,7 +175,7 @@ public partial class game_master : MonoBehaviour
 
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 9)
+		else if (wave_no == 9)
 		{
 			ec(0, 4, 8, 0, 0);
 			ec(3, 4, 5, 0, 0);
@@ -196,7 +194,7 @@ public partial class game_master : MonoBehaviour
 			ec(0, 15, 3, 0, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 10)
+		else if (wave_no == 10)
 		{
 			ec(0, 1, 8, 0, 0);
 			ec(7, 2, 8, 2.6f, .3f);
@@ -229,8 +227,7 @@ public partial class game_master : MonoBehaviour
 	/// </summary>
 	public virtual void wc72()
 	{
-		int wave = wave_no;
-		if (wave == 1)
+		if (wave_no == 1)
 		{
 			// Entries with first argument 4 almost always pass 1 and 0.5 as their last two values.
 			ec(4, 0, 8, 1, 0.5f);
@@ -249,7 +246,7 @@ public partial class game_master : MonoBehaviour
 			ec(6, 15, 0, 1.4f, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 2)
+		else if (wave_no == 2)
 		{
 			ec(4, 0, 5, 1, 0.5f);
 			ec(4, 3, 8, 1, 0.5f);
@@ -260,7 +257,7 @@ public partial class game_master : MonoBehaviour
 			ec(0, 14, 0, 0, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 3)
+		else if (wave_no == 3)
 		{
 			ec(0, 0, 8, 0, 0);
 			ec(0, 0, 0, 0, 0);
@@ -282,7 +279,7 @@ public partial class game_master : MonoBehaviour
 			ec(3, 13, 0, 0, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 4)
+		else if (wave_no == 4)
 		{
 			ec(0, 0, 7, 0, 0);
 			ec(0, 0, 5, 0, 0);
@@ -296,7 +293,7 @@ public partial class game_master : MonoBehaviour
 			ec(4, 15, 2, 1, 0.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 5)
+		else if (wave_no == 5)
 		{
 			ec(9, 3, 7, 126, 3.5f);
 			ec(9, 3, 1, 104, 1.5f);
@@ -311,7 +308,7 @@ public partial class game_master : MonoBehaviour
 			ec(9, 15, 1, 118, 2.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 6)
+		else if (wave_no == 6)
 		{
 			ec(7, 0, 1, 2.3f, 0.3f);
 			ec(7, 2, 8, 3, 0.2f);
@@ -326,7 +323,7 @@ public partial class game_master : MonoBehaviour
 			ec(5, 15, -1, 1.4f, 8);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 7)
+		else if (wave_no == 7)
 		{
 			ec(0, 1, 8, 0, 0);
 			ec(9, 1, 6, 112, 3.5f);
@@ -350,7 +347,7 @@ public partial class game_master : MonoBehaviour
 			ec(0, 15, 0, 0, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 8)
+		else if (wave_no == 8)
 		{
 			//Elite duo
 			ec(9, 2, 4, 103, 1.5f);
@@ -365,7 +362,7 @@ public partial class game_master : MonoBehaviour
 			ec(9, 14, 4, 101, 1.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 9)
+		else if (wave_no == 9)
 		{
 			ec(9, 2, 4, 123, 1.5f);
 			ec(6, 4, 8, 1.3f, 300);
@@ -377,7 +374,7 @@ public partial class game_master : MonoBehaviour
 			ec(3, 15, 4, 0, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 10)
+		else if (wave_no == 10)
 		{
 			ec(4, 2, 8, 1, 0.5f);
 			ec(0, 2, 6, 0, 0);
@@ -418,8 +415,7 @@ public partial class game_master : MonoBehaviour
 	/// </summary>
 	public virtual void wc73()
 	{
-		int wave = wave_no;
-		if (wave == 1)
+		if (wave_no == 1)
 		{
 			ec(9, 3, 0, 131, 3.5f);
 			ec(9, 6, 8, 120, 1.5f);
@@ -430,7 +426,7 @@ public partial class game_master : MonoBehaviour
 			ec(4, 13, 0, 1, 0.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 2)
+		else if (wave_no == 2)
 		{
 			ec(9, 2, 0, 107, 3.5f);
 			ec(3, 5, 4, 0, 0);
@@ -441,7 +437,7 @@ public partial class game_master : MonoBehaviour
 			ec(4, 13, 2, 1, 0.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 3)
+		else if (wave_no == 3)
 		{
 			ec(6, 4, 7, 1.3f, 120);
 			ec(6, 4, 0, 1.2f, 180);
@@ -450,7 +446,7 @@ public partial class game_master : MonoBehaviour
 			ec(5, 14, -1, 1.9f, 8);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 4)
+		else if (wave_no == 4)
 		{
 			ec(0, 5, 2, 0, 0);
 			ec(3, 11, 4, 0, 0);
@@ -461,7 +457,7 @@ public partial class game_master : MonoBehaviour
 			ec(4, 14, 3, 1, 0.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 5)
+		else if (wave_no == 5)
 		{
 			ec(7, 5, 8, 2.3f, 0.4f);
 			ec(3, 8, 7, 0, 0);
@@ -470,7 +466,7 @@ public partial class game_master : MonoBehaviour
 			ec(3, 13, 7, 0, 0);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 6)
+		else if (wave_no == 6)
 		{
 			ec(3, 0, 3, 0, 0);
 			ec(7, 5, 6, 2.4f, 0.4f);
@@ -478,7 +474,7 @@ public partial class game_master : MonoBehaviour
 			ec(9, 13, 1, -112, 3.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 7)
+		else if (wave_no == 7)
 		{
 			ec(9, 2, 0, -125, 1.5f);
 			ec(4, 4, 3, 1, 0.5f);
@@ -487,7 +483,7 @@ public partial class game_master : MonoBehaviour
 			ec(4, 14, 1, 1, 0.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 8)
+		else if (wave_no == 8)
 		{
 			ec(6, 2, 7, 0.5f, 330);
 			ec(3, 3, 4, 0, 0);
@@ -498,7 +494,7 @@ public partial class game_master : MonoBehaviour
 			ec(9, 15, 0, -128, 1.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 9)
+		else if (wave_no == 9)
 		{
 			ec(4, 6, 2, 1, 0.5f);
 			ec(0, 7, 5, 0, 0);
@@ -506,7 +502,7 @@ public partial class game_master : MonoBehaviour
 			ec(9, 15, 0, 134, 2.5f);
 			ec(99, -1, 5, 0, 0);
 		}
-		else if (wave == 10)
+		else if (wave_no == 10)
 		{
 			ec(4, 3, 2, 1, 0.5f);
 			ec(5, 11, -1, 1.2f, 5);

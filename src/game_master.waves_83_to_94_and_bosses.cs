@@ -7,10 +7,9 @@ public partial class game_master : MonoBehaviour {
 // 벽돌제작의 정보는 기본적으로 ec(block number, x_position, y_position, X_Go, Y_Go) 로 고정한다.
 // block number, x_position, y_position 는 정수!
 // 99, -1, N 은 wave가 바뀔 때를 의미한다.
-		int a = wave_no;
 		// Waves 1, 4, 7 and 10 share almost the same layout, as do 2, 5, 8 and 11, and 3, 6 and 9.
 		// Editing one of them does not change its repeats.
-		if (a == 1)
+		if (wave_no == 1)
 		{
 		  
 		  
@@ -31,7 +30,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		  
 		}
-		else if (a == 2)
+		else if (wave_no == 2)
 		{ 
 		 
 		  ec (0, 0+1, 0+0, 0, 0);
@@ -49,7 +48,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		
 		} 
-		else if (a == 3)
+		else if (wave_no == 3)
 		{ 
 		 
 		  ec (0, 0+0, 0+7, 0, 0);
@@ -63,7 +62,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		
 		} 
-		else if (a == 4)
+		else if (wave_no == 4)
 		{
 		  
 		  
@@ -83,7 +82,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		  
 		}
-		else if (a == 5)
+		else if (wave_no == 5)
 		{ 
 		 
 		  ec (0, 0+1, 0+0, 0, 0);
@@ -101,7 +100,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		
 		} 
-		else if (a == 6)
+		else if (wave_no == 6)
 		{ 
 		 
 		  ec (0, 0+0, 0+7, 0, 0);
@@ -115,7 +114,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		
 		} 
-		else if (a == 7)
+		else if (wave_no == 7)
 		{
 		  
 		  
@@ -135,7 +134,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		  
 		}
-		else if (a == 8)
+		else if (wave_no == 8)
 		{ 
 		 
 		  ec (0, 0+1, 0+0, 0, 0);
@@ -153,7 +152,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		
 		} 
-		else if (a == 9)
+		else if (wave_no == 9)
 		{ 
 		 
 		  ec (0, 0+0, 0+7, 0, 0);
@@ -167,7 +166,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		
 		} 
-		else if (a == 10)
+		else if (wave_no == 10)
 		{
 		  
 		  
@@ -186,7 +185,7 @@ public partial class game_master : MonoBehaviour {
 		  ec (99, -1, 5, 0, 0);
 		  
 		}
-		else if (a == 11)
+		else if (wave_no == 11)
 		{ 
 		 
 		  ec (0, 0+1, 0+0, 0, 0);
@@ -216,9 +215,8 @@ public partial class game_master : MonoBehaviour {
 		// In this table the last two values follow the block type. Type 4 always takes 1 and 0.5.
 		// Type 5 always sits at row -1, below the lowest row other blocks use. Type 6 always ends
 		// with a multiple of 30 from 0 to 360. Type 9 starts with a value between 79 and 134.
-		int a = wave_no;
 			
-			if (a == 1)
+			if (wave_no == 1)
 			{
 				ec (0, 0+1, 0+6, 0, 0) ;
 				ec (0, 0+1, 0+1, 0, 0) ;
@@ -236,7 +234,7 @@ public partial class game_master : MonoBehaviour {
 				ec (5, 0+14, -1, 2, 7);
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 2)
+			else if (wave_no == 2)
 			{
 				ec (9, 0+2, 0+0, 79, 2.5f);
 				ec (0, 0+3, 0+7, 0, 0);
@@ -253,7 +251,7 @@ public partial class game_master : MonoBehaviour {
 				ec (3, 0+9, 0+4, 0, 0);
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 3)
+			else if (wave_no == 3)
 			{
 				ec (0, 0+1, 0+3, 0, 0);
 				ec (6, 0+3, 0+8, 2, 240);
@@ -271,7 +269,7 @@ public partial class game_master : MonoBehaviour {
 				ec (5, 0+14, -1, 2, 6);
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 4)
+			else if (wave_no == 4)
 			{
 				ec (0, 0+1, 0+4, 0, 0);
 				ec (0, 0+2, 0+0, 0, 0);
@@ -291,7 +289,7 @@ public partial class game_master : MonoBehaviour {
 				ec (3, 0+4, 0+5, 0, 0);
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 5)
+			else if (wave_no == 5)
 			{
 				ec (0, 0+1, 0+7, 0, 0) ;
 				ec (0, 0+1, 0+1, 0, 0) ;
@@ -312,7 +310,7 @@ public partial class game_master : MonoBehaviour {
 				ec (3, 0+3, 0+4, 0, 0);
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 6)
+			else if (wave_no == 6)
 			{
 				ec (0, 0+1, 0+8, 0, 0) ;
 				ec (0, 0+1, 0+0, 0, 0) ;
@@ -334,7 +332,7 @@ public partial class game_master : MonoBehaviour {
 				ec (3, 0+3, 0+3, 0, 0);
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 7)
+			else if (wave_no == 7)
 			{
 				ec (0, 0+0, 0+0, 0, 0) ;
 				ec (6, 0+1, 0+7, 1.2f, 300);
@@ -354,7 +352,7 @@ public partial class game_master : MonoBehaviour {
 				ec (3, 0+12, 0+2, 0, 0);
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 8)
+			else if (wave_no == 8)
 			{
 
 				ec (0, 0+1, 0+4, 0, 0);
@@ -375,7 +373,7 @@ public partial class game_master : MonoBehaviour {
 				
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 9)
+			else if (wave_no == 9)
 			{
 				ec (4, 0+2, 0+1, 1, 0.5f);
 
@@ -398,7 +396,7 @@ public partial class game_master : MonoBehaviour {
 
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 10)
+			else if (wave_no == 10)
 			{
 				ec (4, 0+0, 0+8, 1, 0.5f);
 				ec (4, 0+2, 0+5, 1, 0.5f);
@@ -425,7 +423,7 @@ public partial class game_master : MonoBehaviour {
 
 				ec (99, -1, 5, 0, 0);
 			}
-			else if (a == 11)
+			else if (wave_no == 11)
 			{
 				ec (0, 0+1, 0+7, 0, 0);
 				ec (9, 0+1, 0+1, 111, 3.5f);
