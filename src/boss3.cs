@@ -10,7 +10,7 @@ public class boss3 : MonoBehaviour
 {
     public int boss_state;
     public float start_time;
-    Vector2 @base;
+    Vector2 baseV2;
     float amp_x;
     float amp_y;
     float freq_x;
@@ -21,7 +21,7 @@ public class boss3 : MonoBehaviour
 
     public boss3()
     {
-        @base = new Vector2();
+        baseV2 = new Vector2();
         amp_x = 0.7f;
         amp_y = 4.2f;
         freq_x = 2;
@@ -44,8 +44,8 @@ public class boss3 : MonoBehaviour
         // as 0, 1 and 2 together.
         if (boss_state == 0)
         {
-            var tempPos = transform.localPosition.y + Time.deltaTime * 5;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = tempPos; transform.localPosition = tempVec3;
+            var newY = transform.localPosition.y + Time.deltaTime * 5;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
             if (transform.localPosition.y > -1) boss_state = 1;
         }
@@ -55,18 +55,18 @@ public class boss3 : MonoBehaviour
         {
             // State 2 runs in this same frame with zero elapsed time, so sin(0) keeps the boss
             // exactly on base.
-            @base = transform.localPosition;
+            baseV2 = transform.localPosition;
             boss_state = 2;
             start_time = Time.time;
         }
 
         if (boss_state == 2)
         {
-            var newY = @base.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = newY; transform.localPosition = tempVec3;
+            var newY = baseV2.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
-            var newX = @base.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
-            tempVec3 = transform.localPosition; tempVec3.x = newX; transform.localPosition = tempVec3;
+            var newX = baseV2.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
+            pos = transform.localPosition; pos.x = newX; transform.localPosition = pos;
 
             timer = timer + Time.deltaTime;
 
@@ -80,9 +80,9 @@ public class boss3 : MonoBehaviour
 
         if (boss_state == 3)
         {
-            GameObject tempObj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/toge3"));
-            ((toge3)tempObj.GetComponent(typeof(toge3))).speed = 10;
-            tempObj.transform.position = new Vector3(transform.position.x - 1, transform.position.y + 1, -2.5f);
+            GameObject obj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/toge3"));
+            ((toge3)obj.GetComponent(typeof(toge3))).speed = 10;
+            obj.transform.position = new Vector3(transform.position.x - 1, transform.position.y + 1, -2.5f);
 
             boss_state = 2;
         }

@@ -10,7 +10,7 @@ public class boss4 : MonoBehaviour
 {
     public int boss_state;
     public float start_time;
-    Vector2 @base;
+    Vector2 baseV2;
     float vel_x;
     float vel_y;
     int pm_x;
@@ -19,7 +19,7 @@ public class boss4 : MonoBehaviour
 
     public boss4()
     {
-        @base = new Vector2();
+        baseV2 = new Vector2();
         vel_x = 8.5f;
         vel_y = 6.5f;
         pm_x = 1;
@@ -38,8 +38,8 @@ public class boss4 : MonoBehaviour
     {
         if (boss_state == 0)
         {
-            var tempPos = transform.localPosition.y + Time.deltaTime * 5;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = tempPos; transform.localPosition = tempVec3;
+            var newY = transform.localPosition.y + Time.deltaTime * 5;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
             if (transform.localPosition.y > 0) boss_state = 1;
         }
@@ -47,20 +47,20 @@ public class boss4 : MonoBehaviour
 
         if (boss_state == 1)
         {
-            @base = transform.localPosition;
+            baseV2 = transform.localPosition;
             boss_state = 2;
             start_time = Time.time;
         }
 
         if (boss_state == 2)
         {
-            // base is reset to the current position each frame, so each step adds deltaTime times
+            // baseV2 is reset to the current position each frame, so each step adds deltaTime times
             // speed: 6.5 units/s vertically, 8.5 horizontally.
-            var newY = @base.y + Time.deltaTime * vel_y * pm_y;
-            Vector3 tempVec3 = transform.position; tempVec3.y = newY; transform.position = tempVec3;
+            var newY = baseV2.y + Time.deltaTime * vel_y * pm_y;
+            Vector3 pos = transform.position; pos.y = newY; transform.position = pos;
 
-            var newX = @base.x + Time.deltaTime * vel_x * pm_x;
-            tempVec3 = transform.position; tempVec3.x = newX; transform.position = tempVec3;
+            var newX = baseV2.x + Time.deltaTime * vel_x * pm_x;
+            pos = transform.position; pos.x = newX; transform.position = pos;
 
             // Direction flips only after a bound is crossed, so the boss can overshoot by one
             // frame's step: y stays near -5 to 6, x near -12 to 11.
@@ -69,7 +69,7 @@ public class boss4 : MonoBehaviour
             if (transform.position.x > 11) pm_x = -1;
             if (transform.position.x < -12) pm_x = 1;
 
-            @base = transform.position;
+            baseV2 = transform.position;
         }
 
         if (boss_state == 10)

@@ -9,7 +9,7 @@ public class boss5 : MonoBehaviour
 {
     public int boss_state;
     public float start_time;
-    Vector2 @base;
+    Vector2 baseV2;
     float amp_x;
     float amp_y;
     float freq_x;
@@ -20,7 +20,7 @@ public class boss5 : MonoBehaviour
 
     public boss5()
     {
-        @base = new Vector2();
+        baseV2 = new Vector2();
         amp_x = 1;
         amp_y = 2.7f;
         freq_x = 4;
@@ -42,8 +42,8 @@ public class boss5 : MonoBehaviour
     {
         if (boss_state == 0)
         {
-            var tempPos = transform.localPosition.y + Time.deltaTime * 5;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = tempPos; transform.localPosition = tempVec3;
+            var newY = transform.localPosition.y + Time.deltaTime * 5;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
             if (transform.localPosition.y > 0) boss_state = 1;
         }
@@ -51,20 +51,20 @@ public class boss5 : MonoBehaviour
 
         if (boss_state == 1)
         {
-            @base = transform.localPosition;
+            baseV2 = transform.localPosition;
             boss_state = 2;
             start_time = Time.time;
         }
 
         if (boss_state == 2)
         {
-            // Sway stays within base.y ± 2.7 and base.x ± 1; x runs at freq 4, faster than y at
+            // Sway stays within baseV2.y ± 2.7 and baseV2.x ± 1; x runs at freq 4, faster than y at
             // 2.5.
-            var newY = @base.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = newY; transform.localPosition = tempVec3;
+            var newY = baseV2.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
-            var newX = @base.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
-            tempVec3 = transform.localPosition; tempVec3.x = newX; transform.localPosition = tempVec3;
+            var newX = baseV2.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
+            pos = transform.localPosition; pos.x = newX; transform.localPosition = pos;
 
             timer = timer + Time.deltaTime;
 
@@ -80,20 +80,20 @@ public class boss5 : MonoBehaviour
         {
             // One ghost starts at the boss at speed 7; the other two start 1 unit left and 1.75
             // above and below at speed 9.
-            GameObject tempObj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/obake1"));
-            ((obake1)tempObj.GetComponent(typeof(obake1))).speed = 7;
-            ((obake1)tempObj.GetComponent(typeof(obake1))).amplitude = 1;
-            tempObj.transform.position = new Vector3(transform.position.x, transform.position.y, -2.5f);
+            GameObject obj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/obake1"));
+            ((obake1)obj.GetComponent(typeof(obake1))).speed = 7;
+            ((obake1)obj.GetComponent(typeof(obake1))).amplitude = 1;
+            obj.transform.position = new Vector3(transform.position.x, transform.position.y, -2.5f);
 
-            tempObj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/obake1"));
-            ((obake1)tempObj.GetComponent(typeof(obake1))).speed = 9;
-            ((obake1)tempObj.GetComponent(typeof(obake1))).amplitude = 1;
-            tempObj.transform.position = new Vector3(transform.position.x - 1f, transform.position.y - 1.75f, -2.5f);
+            obj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/obake1"));
+            ((obake1)obj.GetComponent(typeof(obake1))).speed = 9;
+            ((obake1)obj.GetComponent(typeof(obake1))).amplitude = 1;
+            obj.transform.position = new Vector3(transform.position.x - 1f, transform.position.y - 1.75f, -2.5f);
 
-            tempObj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/obake1"));
-            ((obake1)tempObj.GetComponent(typeof(obake1))).speed = 9;
-            ((obake1)tempObj.GetComponent(typeof(obake1))).amplitude = 1;
-            tempObj.transform.position = new Vector3(transform.position.x - 1f, transform.position.y + 1.75f, -2.5f);
+            obj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/obake1"));
+            ((obake1)obj.GetComponent(typeof(obake1))).speed = 9;
+            ((obake1)obj.GetComponent(typeof(obake1))).amplitude = 1;
+            obj.transform.position = new Vector3(transform.position.x - 1f, transform.position.y + 1.75f, -2.5f);
 
 
             // Returning to state 2 keeps start_time, so the sway continues without a jump.

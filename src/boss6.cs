@@ -9,7 +9,7 @@ public class boss6 : MonoBehaviour
 {
     public int boss_state;
     public float start_time;
-    Vector2 @base;
+    Vector2 baseV2;
     float amp_x;
     float amp_y;
     float freq_x;
@@ -18,7 +18,7 @@ public class boss6 : MonoBehaviour
 
     public boss6()
     {
-        @base = new Vector2();
+        baseV2 = new Vector2();
         amp_x = 4.2f;
         amp_y = 3.5f;
         freq_x = 1.5f;
@@ -36,8 +36,8 @@ public class boss6 : MonoBehaviour
     {
         if (boss_state == 0)
         {
-            var tempPos = transform.localPosition.y + Time.deltaTime * 5;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = tempPos; transform.localPosition = tempVec3;
+            var newY = transform.localPosition.y + Time.deltaTime * 5;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
             if (transform.localPosition.y > 0) boss_state = 1;
         }
@@ -47,18 +47,18 @@ public class boss6 : MonoBehaviour
         {
             // State 2 runs in this same frame with zero elapsed time, so the sway starts exactly
             // at base.
-            @base = transform.localPosition;
+            baseV2 = transform.localPosition;
             boss_state = 2;
             start_time = Time.time;
         }
 
         if (boss_state == 2)
         {
-            var newY = @base.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = newY; transform.localPosition = tempVec3;
+            var newY = baseV2.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
-            var newX = @base.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
-            tempVec3 = transform.localPosition; tempVec3.x = newX; transform.localPosition = tempVec3;
+            var newX = baseV2.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
+            pos = transform.localPosition; pos.x = newX; transform.localPosition = pos;
 
         }
 

@@ -10,7 +10,7 @@ public class boss7 : MonoBehaviour
 {
     public int boss_state;
     public float start_time;
-    Vector2 @base;
+    Vector2 baseV2;
     float amp_x;
     float amp_y;
     float freq_x;
@@ -22,7 +22,7 @@ public class boss7 : MonoBehaviour
 
     public boss7()
     {
-        @base = new Vector2();
+        baseV2 = new Vector2();
         amp_x = 2;
         amp_y = 3.6f;
         freq_x = 1.5f;
@@ -43,8 +43,8 @@ public class boss7 : MonoBehaviour
     {
         if (boss_state == 0)
         {
-            var tempPos = transform.localPosition.y + Time.deltaTime * 5;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = tempPos; transform.localPosition = tempVec3;
+            var newY = transform.localPosition.y + Time.deltaTime * 5;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
             if (transform.localPosition.y > -1.5f) boss_state = 1;
         }
@@ -52,18 +52,18 @@ public class boss7 : MonoBehaviour
 
         if (boss_state == 1)
         {
-            @base = transform.localPosition;
+            baseV2 = transform.localPosition;
             boss_state = 2;
             start_time = Time.time;
         }
 
         if (boss_state == 2)
         {
-            var newY = @base.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
-            Vector3 tempVec3 = transform.localPosition; tempVec3.y = newY; transform.localPosition = tempVec3;
+            var newY = baseV2.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
+            Vector3 pos = transform.localPosition; pos.y = newY; transform.localPosition = pos;
 
-            var newX = @base.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
-            tempVec3 = transform.localPosition; tempVec3.x = newX; transform.localPosition = tempVec3;
+            var newX = baseV2.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
+            pos = transform.localPosition; pos.x = newX; transform.localPosition = pos;
 
             timer = timer + Time.deltaTime;
 
@@ -89,10 +89,10 @@ public class boss7 : MonoBehaviour
             else
             {
                 // Each shot gets speed 6 plus 4 to 8, so 10 to 14.
-                GameObject tempObj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/fire"));
-                ((obake1)tempObj.GetComponent(typeof(obake1))).speed = 6 + Random.Range(4f, 8f);
-                ((obake1)tempObj.GetComponent(typeof(obake1))).amplitude = 0;
-                tempObj.transform.position = new Vector3(transform.position.x - 2, transform.position.y + 0.5f, -2.5f);
+                GameObject obj = (GameObject)GameObject.Instantiate(Resources.Load("prefab/fire"));
+                ((obake1)obj.GetComponent(typeof(obake1))).speed = 6 + Random.Range(4f, 8f);
+                ((obake1)obj.GetComponent(typeof(obake1))).amplitude = 0;
+                obj.transform.position = new Vector3(transform.position.x - 2, transform.position.y + 0.5f, -2.5f);
                 boss_state = 2;
             }
         }

@@ -6,7 +6,7 @@ public class boss8 : MonoBehaviour
 {
 	public int boss_state;
 	public float start_time ;
-	private Vector2 _base;
+	private Vector2 baseV2;
 	private float amp_x = 2f;
 	private float amp_y = 2.2f;
 	private float freq_x = 1.5f;
@@ -35,7 +35,7 @@ public class boss8 : MonoBehaviour
 		{
 			// The sway is centred where the slide-in stopped. It is captured once, and start_time
 			// makes both sines start at 0 so the boss does not jump.
-			_base = transform.localPosition;
+			baseV2 = transform.localPosition;
 			boss_state = 2;
 			start_time = Time.time;
 		}
@@ -44,9 +44,9 @@ public class boss8 : MonoBehaviour
 		{
 			// The axes sway on their own clocks: y by ±2.2 every 2π/2 ≈ 3.1 s, x by ±2 every
 			// 2π/1.5 ≈ 4.2 s.
-			float y  = _base.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
+			float y  = baseV2.y + Mathf.Sin((Time.time - start_time) * freq_y) * amp_y;
 			transform.localPosition = new Vector3(transform.localPosition.x,y,transform.localPosition.z);
-			float x  = _base.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
+			float x  = baseV2.x + Mathf.Sin((Time.time - start_time) * freq_x) * amp_x;
 			transform.localPosition = new Vector3(x,transform.localPosition.y,transform.localPosition.z);
 
 			//子供
