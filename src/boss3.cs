@@ -141,9 +141,4 @@ public class boss3 : MonoBehaviour
     {
         boss_state = 1;
     }
-
-
-    public virtual void Main()
-    {
-    }
 }

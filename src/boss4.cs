@@ -124,8 +124,4 @@ public class boss4 : MonoBehaviour
     {
         boss_state = 1;
     }
-
-    public virtual void Main()
-    {
-    }
 }

@@ -153,9 +153,4 @@ public class boss5 : MonoBehaviour
     {
         boss_state = 1;
     }
-
-
-    public virtual void Main()
-    {
-    }
 }

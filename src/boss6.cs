@@ -110,9 +110,4 @@ public class boss6 : MonoBehaviour
         ((game_master)GameObject.Find("GameMaster").GetComponent(typeof(game_master))).GameState = 9;
         UnityEngine.Object.Destroy(gameObject);
     }
-
-
-    public virtual void Main()
-    {
-    }
 }

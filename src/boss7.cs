@@ -181,9 +181,4 @@ public class boss7 : MonoBehaviour
     {
         boss_state = 1;
     }
-
-
-    public virtual void Main()
-    {
-    }
 }
