@@ -42,7 +42,7 @@ public class comp_board : MonoBehaviour
 		// Taps count only at state 6, after progress has been saved.
 		if (Input.GetMouseButtonDown(0) && Y_state == 6) 
 		{
-			Vector2 touchPoint = (Vector2)Camera.main.ScreenToWorldPoint(Input.mousePosition);
+			Vector2 touchPoint = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 			Collider2D collision = Physics2D.OverlapPoint(touchPoint);
 			
 			if (collision) 

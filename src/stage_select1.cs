@@ -28,7 +28,6 @@ public class Stage_select1 : MonoBehaviour {
 	}
 	
 	void Update () {
-		bool _boolean = true;
 		// Back, Home and Menu are ignored for 2 s after Start. After that they quit when offline,
 		// otherwise they send int_show.
 		if(Application.platform == RuntimePlatform.Android && Time.time-start_time>2){
@@ -61,7 +60,7 @@ public class Stage_select1 : MonoBehaviour {
 				if (h) { 
 					if (h.transform.tag == "change") {
 						((SoundManager)GameObject.Find("Main Camera").GetComponent(typeof(SoundManager))).PlaySE(0);
-						if(stage_obj1.active == _boolean) SecondStage();
+						if(stage_obj1.active) SecondStage();
 						else FirstStage();
 				}
 			}
