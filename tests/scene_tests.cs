@@ -3,8 +3,8 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// One test a job, each from its scene as the host builds it.
-public class job_tests {
+// The game played from each scene as the host builds it.
+public class scene_tests {
 
 	static Transform find(string name) => GameObject.Find(name).transform;
 
